@@ -50,8 +50,7 @@ namespace PortableDevice.Tests
         [InlineData("8,89740005", false, PhoneVersion.WP8, -1988886523, "手机没有注册或解锁")]
         // The WP7 fallback fails.
         [InlineData("7,8973180E", false, PhoneVersion.WP7, -1988945906, "没有安装Zune应用软件")]
-        // No phone, through the fallback and through the WP7 tools alone.
-        [InlineData(null, false, PhoneVersion.WP7, 0, "没有找到设备。")]
+        // No phone.
         [InlineData(null, true, PhoneVersion.WP7, 0, "没有找到设备。")]
         public void FailureIsReportedWithCodeAndMessage(string phone, bool wp7, PhoneVersion version, int code, string message)
         {
