@@ -24,8 +24,8 @@ namespace PortableDevice
         /// </summary>
         public void Connect(Action<ConnectInfo> syncCallBack)
         {
-                // Stays null unless one of the branches below assigns it, and the guard after the
-                // try skips the callback in that case.
+                // Every branch below assigns it; the guard after the try only protects against
+                // later edits.
                 ConnectInfo r = null;
                 try
                 {
@@ -47,8 +47,8 @@ namespace PortableDevice
                 }
                 catch (Exception ex)
                 {
-                    // Only SmartDeviceException carries an ErrorCode; other exceptions leave r
-                    // null.
+                    // Only SmartDeviceException carries an ErrorCode; other exceptions are
+                    // reported through PhoneConnectException.
                     if (ex is SmartDeviceException)
                     {
                         // Only DeviceConfigInvalid switches to the WP7 path. Every other
@@ -113,9 +113,12 @@ namespace PortableDevice
                         };
                         }
                     }
+                    else
+                    {
+                        r = new ConnectInfo() { Success = false, ConnectDevice = null, ErrorCode = null, PhoneConnectException = ex, PhoneVersion = PhoneVersion.WP8 };
+                    }
                 }
-                // The callback is invoked at most once, synchronously, and only when a result was
-                // built.
+                // The callback is invoked once, synchronously.
                 if (r == null)
                 {
                     return;

@@ -61,6 +61,16 @@ namespace PortableDevice.Tests
             Assert.Equal(code, info.ErrorCode);
             Assert.Equal(message, info.ConnectErrorStr);
         }
+
+        [Fact]
+        public void ConnectReportsOtherWP8Exceptions()
+        {
+            // "x" is no OS version, so the WP8 look-up throws a FormatException.
+            ConnectInfo info = Run("x", false);
+            Assert.False(info.Success);
+            Assert.Equal(PhoneVersion.WP8, info.PhoneVersion);
+            Assert.IsType<FormatException>(info.PhoneConnectException);
+        }
     }
 
     /// <summary>
