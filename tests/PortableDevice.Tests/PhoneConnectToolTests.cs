@@ -47,11 +47,11 @@ namespace PortableDevice.Tests
 
         [Theory]
         // A WP8 failure other than DeviceConfigInvalid: no fallback.
-        [InlineData("8,89740005", false, PhoneVersion.WP8, -1988886523, "手机没有注册或解锁")]
+        [InlineData("8,89740005", false, PhoneVersion.WP8, ConnectStatusCodes.PhoneLocked, "手机没有注册或解锁")]
         // The WP7 fallback fails.
-        [InlineData("7,8973180E", false, PhoneVersion.WP7, -1988945906, "没有安装Zune应用软件")]
+        [InlineData("7,8973180E", false, PhoneVersion.WP7, ConnectStatusCodes.ZuneMissing, "没有安装Zune应用软件")]
         // No phone.
-        [InlineData(null, true, PhoneVersion.WP7, 0, "没有找到设备。")]
+        [InlineData(null, true, PhoneVersion.WP7, ConnectStatusCodes.NoDevice, "没有找到设备。")]
         public void FailureIsReportedWithCodeAndMessage(string phone, bool wp7, PhoneVersion version, int code, string message)
         {
             ConnectInfo info = Run(phone, wp7);
@@ -79,7 +79,7 @@ namespace PortableDevice.Tests
     public class ConnectStatusTranslatorTests
     {
         [Theory]
-        [InlineData(-1988886523, "手机没有注册或解锁")]
+        [InlineData(ConnectStatusCodes.PhoneLocked, "手机没有注册或解锁")]
         // A code with no message is given in decimal.
         [InlineData(-1988945900, "不明的错误码-1988945900")]
         public void TranslateGivesTheCodesMessage(int code, string message)
